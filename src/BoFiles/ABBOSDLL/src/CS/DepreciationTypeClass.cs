@@ -1,0 +1,35 @@
+namespace SAPbobsCOM
+{
+	using System;
+	using System.Runtime.CompilerServices;
+	using System.Runtime.InteropServices;
+
+	[ComImport]
+	[Guid("ABC96893-D582-4552-A613-824665CF98BD")]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[ClassInterface(ClassInterfaceType.None)]
+	public class DepreciationTypeClass : IDepreciationType, DepreciationType
+	{
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1)]
+		public virtual extern void ToXMLFile([In] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		public virtual extern string ToXMLString();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(3)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		public virtual extern string GetXMLSchema();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(4)]
+		public virtual extern void FromXMLFile([In] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(5)]
+		public virtual extern void FromXMLString([In] [MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+}

@@ -1,0 +1,34 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+namespace SAPbobsCOM
+{
+	[ComImport]
+	[Guid("B6D42A3B-BAEB-4A65-BA49-E5A89BC8EAFA")]
+	[TypeLibType((short)2)]
+	[ClassInterface((short)0)]
+	public class BankStatementsFilterClass : IBankStatementsFilter, BankStatementsFilter
+	{
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1)]
+		public virtual extern void ToXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		public virtual extern string ToXMLString();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(3)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		public virtual extern string GetXMLSchema();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(4)]
+		public virtual extern void FromXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(5)]
+		public virtual extern void FromXMLString([In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+}

@@ -1,0 +1,67 @@
+namespace SAPbobsCOM
+{
+    using System.Runtime.InteropServices;
+    using System.Runtime.CompilerServices;
+    using System.Collections;
+    using System.Reflection;
+
+    /// <summary>
+    /// Use the CostElementsParams interface to enumerate CostElementParams. You can use foreach statement to enumerate all the CostElementParams.
+    /// </summary>
+    [Guid("3C8BB788-D61E-48B9-BCB8-1516AF7CC616")]
+    [ComImport]
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [DefaultMember("Item")]
+    public class CostElementsParamsClass : ICostElementsParams, CostElementsParams, IEnumerable
+    {
+
+        /// Return Type: IEnumVARIANT*
+        ///ppenum: IEnumVARIANT**
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        [DispId(-4)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern IEnumerator GetEnumerator();
+
+        
+        /// Return Type: CostElementParams*
+        ///vtIndex: VARIANT
+        [DispId(0)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern CostElementParams Item(
+                    [In, MarshalAs(UnmanagedType.Struct)] object vtIndex);
+        
+        
+        /// Return Type: CostElementParams*
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern CostElementParams Add();
+        
+        /// Return Type: void
+        ///bstrFileName: BSTR->WCHAR*
+        [DispId(3)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void ToXMLFile(
+                    [In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        
+        
+        /// Return Type: BSTR->WCHAR*
+        [DispId(4)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern string ToXMLString();
+        
+        
+        /// Return Type: BSTR->WCHAR*
+        [DispId(5)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern string GetXMLSchema();
+        
+
+    }
+    
+}

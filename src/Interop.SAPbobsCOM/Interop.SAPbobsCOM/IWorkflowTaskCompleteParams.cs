@@ -1,0 +1,34 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace SAPbobsCOM
+{
+  [Guid("3C483371-9943-485D-9B69-D045F1C9038F")]
+  [ComImport]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+  public interface IWorkflowTaskCompleteParams
+  {
+    [DispId(1)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    void ToXMLFile([In] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+    [DispId(2)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string ToXMLString();
+
+    [DispId(3)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string GetXMLSchema();
+
+    [DispId(4)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    void FromXMLFile([In] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+    [DispId(5)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    void FromXMLString([In] [MarshalAs(UnmanagedType.BStr)] string bstrXML);
+  }
+}

@@ -1,0 +1,34 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace SAPbobsCOM
+{
+  [Guid("AE84776B-D7A0-4D9F-9555-EDCB0A40BB01")]
+  [ComImport]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+  public interface IWorkflowTaskNote
+  {
+    [DispId(1)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    void ToXMLFile([In] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+    [DispId(2)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string ToXMLString();
+
+    [DispId(3)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string GetXMLSchema();
+
+    [DispId(4)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    void FromXMLFile([In] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+    [DispId(5)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    void FromXMLString([In] [MarshalAs(UnmanagedType.BStr)] string bstrXML);
+  }
+}

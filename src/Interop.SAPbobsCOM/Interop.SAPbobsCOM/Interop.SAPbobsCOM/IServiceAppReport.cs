@@ -1,0 +1,33 @@
+#pragma warning disable 1591
+
+namespace SAPbobsCOM
+{
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.GuidAttribute("EEAE98B5-7CF9-40EC-A745-9785E85AD04D")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    public interface IServiceAppReport
+    {
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void ToXMLFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string ToXMLString();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string GetXMLSchema();
+        
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void FromXMLFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrFileName);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void FromXMLString([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrXML);
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+using System.Runtime.InteropServices;
+namespace SAPbobsCOM
+{
+	[Guid("2B53068F-C445-42CC-99E4-4D0319A6E3DF")]
+	public enum TargetGroupsDetailStatusEnum
+	{
+		tdsActive,
+		tdsInactive
+	}
+}

@@ -1,0 +1,12 @@
+using System;
+using System.Runtime.InteropServices;
+namespace SAPbobsCOM
+{
+	[Guid("FBDDE387-CBD7-417C-9891-89E99E63A5E3")]
+	public enum TargetGroupsServiceDataInterfaces
+	{
+		tgsTargetGroup,
+		tgsTargetGroupsParams,
+		tgsTargetGroupParams
+	}
+}

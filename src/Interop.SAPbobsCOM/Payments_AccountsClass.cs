@@ -1,0 +1,18 @@
+namespace SAPbobsCOM;
+
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+[ComImport]
+[Guid("0E77E5DB-93A3-4FCF-BB4B-BE8323F27387")]
+[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+[ClassInterface(ClassInterfaceType.None)]
+public class Payments_AccountsClass : IPayments_Accounts, Payments_Accounts
+{
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1)]
+    public virtual extern void Add();
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(2)]
+    public virtual extern void SetCurrentLine(int LineNum);
+}

@@ -1,0 +1,29 @@
+namespace SAPbobsCOM;
+
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+[ComImport]
+[Guid("6499CEB7-4CF2-48F6-93B7-93C949DBA246")]
+[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+[ClassInterface(ClassInterfaceType.None)]
+public class PeriodCategoryClass : IPeriodCategory, PeriodCategory
+{
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1)]
+    public virtual extern void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(2)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    public virtual extern string ToXMLString();
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(3)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    public virtual extern string GetXMLSchema();
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(4)]
+    public virtual extern void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(5)]
+    public virtual extern void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+}

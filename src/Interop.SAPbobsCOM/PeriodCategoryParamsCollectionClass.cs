@@ -1,0 +1,39 @@
+namespace SAPbobsCOM;
+
+using System.Collections;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Reflection;
+
+[ComImport]
+[Guid("BBC9323D-F9D4-4087-A7E0-1768D5F64538")]
+[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+[ClassInterface(ClassInterfaceType.None)]
+[DefaultMember("Item")]
+public class PeriodCategoryParamsCollectionClass : IPeriodCategoryParamsCollection, PeriodCategoryParamsCollection, IEnumerable
+{
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+    [DispId(-4)]
+    [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+    public virtual extern IEnumerator GetEnumerator();
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(0)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    public virtual extern PeriodCategoryParams Item([In, MarshalAs(UnmanagedType.Struct)] object vtIndex);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(2)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    public virtual extern PeriodCategoryParams Add();
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(3)]
+    public virtual extern void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(4)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    public virtual extern string ToXMLString();
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(5)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    public virtual extern string GetXMLSchema();
+}

@@ -1,0 +1,148 @@
+namespace SAPbobsCOM
+{
+	using System;
+	using System.Runtime.CompilerServices;
+	using System.Runtime.InteropServices;
+	
+	[Guid("A740D0B2-649F-40A6-AF5E-77FF340AEEFD")]
+	[TypeLibType((short)2)]
+	[ClassInterface((short)0)]
+	[ComImport]
+	public class SBObobClass : ISBObob, SBObob
+	{
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		[DispId(1)]
+		public virtual extern Recordset GetBPList(BoCardTypes CardType);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		[DispId(2)]
+		public virtual extern Recordset GetDueDate([In][MarshalAs(UnmanagedType.BStr)] string CardCode, [In] DateTime refDate);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		[DispId(3)]
+		public virtual extern Recordset GetSystemCurrency();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		[DispId(4)]
+		public virtual extern Recordset GetLocalCurrency();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		[DispId(5)]
+		public virtual extern Recordset GetCurrencyRate([In][MarshalAs(UnmanagedType.BStr)] string Currency, [In] DateTime Date);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		[DispId(6)]
+		public virtual extern Recordset GetIndexRate([In][MarshalAs(UnmanagedType.BStr)] string Index, [In] DateTime Date);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		[DispId(7)]
+		public virtual extern Recordset GetItemPrice([In][MarshalAs(UnmanagedType.BStr)] string CardCode,[In][MarshalAs(UnmanagedType.BStr)] string ItemCode, [In] double amount, [In] DateTime Date);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		[DispId(8)]
+		public virtual extern Recordset GetItemList();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		[DispId(9)]
+		public virtual extern Recordset GetUserList();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		[DispId(10)]
+		public virtual extern Recordset GetWareHouseList();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(11)]
+		public virtual extern void SetCurrencyRate([In][MarshalAs(UnmanagedType.BStr)] string Currency, [In] DateTime Date, [In] double Value, [In] bool Update = false);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		[DispId(12)]
+		public virtual extern Recordset GetContactEmployees([In][MarshalAs(UnmanagedType.BStr)] string CardCode);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		[DispId(13)]
+		public virtual extern Recordset Format_DateToString([In] DateTime inDate);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		[DispId(14)]
+		public virtual extern Recordset Format_StringToDate([In][MarshalAs(UnmanagedType.BStr)] string inStr);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		[DispId(15)]
+		public virtual extern Recordset Format_MoneyToString([In] double inMoney, [In] BoMoneyPrecisionTypes inPrecision);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		[DispId(17)]
+		public virtual extern Recordset GetObjectKeyBySingleValue([In] BoObjectTypes ObjNum, [In][MarshalAs(UnmanagedType.BStr)] string PropName, [In][MarshalAs(UnmanagedType.BStr)] string Value, [In] BoQueryConditions Condition);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		[DispId(18)]
+		public virtual extern string ConvertEnumValueToValidValue([In][MarshalAs(UnmanagedType.BStr)] string enumName, [In] int enumValue);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(19)]
+		public virtual extern int ConvertValidValueToEnumValue([In][MarshalAs(UnmanagedType.BStr)] string enumName, [In][MarshalAs(UnmanagedType.BStr)] string ValidValue);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		[DispId(20)]
+		public virtual extern string GetValidValueDescription([In] BoObjectTypes ObjNum, [In][MarshalAs(UnmanagedType.BStr)] string ObjectName, [In][MarshalAs(UnmanagedType.BStr)] string PropertyName, [In] int enumValue);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		[DispId(21)]
+		public virtual extern Recordset GetAccountSegmentsByCode([In][MarshalAs(UnmanagedType.BStr)] string AccountCode, [In] bool AddSeperator);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		[DispId(22)]
+		public virtual extern Recordset GetTableFieldList([In][MarshalAs(UnmanagedType.BStr)] string TableName);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		[DispId(23)]
+		public virtual extern Recordset GetFieldValidValues([In][MarshalAs(UnmanagedType.BStr)] string TableName,[In][MarshalAs(UnmanagedType.BStr)] string FieldName);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		[DispId(24)]
+		public virtual extern Recordset GetObjectPermission([In] BoObjectTypes Object);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		[DispId(25)]
+		public virtual extern Recordset GetTableList();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		[DispId(26)]
+		public virtual extern Recordset GetSystemPermission([In][MarshalAs(UnmanagedType.BStr)] string UserName,[In][MarshalAs(UnmanagedType.BStr)] string PermissionID);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(27)]
+		public virtual extern void SetSystemPermission([In][MarshalAs(UnmanagedType.BStr)] string UserName, [In][MarshalAs(UnmanagedType.BStr)] string PermissionID, [In] int Permission);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(28)]
+		public virtual extern void GetEwaParameters([In][MarshalAs(UnmanagedType.BStr)] string bstrKey, [MarshalAs(UnmanagedType.BStr)] out string pbstrRsltEwaUserName, [MarshalAs(UnmanagedType.BStr)] out string pbstrRsltEwaPassword);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(29)]
+		public virtual extern void PutEwaParameters([In][MarshalAs(UnmanagedType.BStr)] string bstrKey, [In][MarshalAs(UnmanagedType.BStr)] string bstrEwaUserName, [In][MarshalAs(UnmanagedType.BStr)] string bstrEwaPassword);
+	}
+}

@@ -1,0 +1,45 @@
+namespace SAPbobsCOM {
+    using System;
+    using System.Collections;
+    using System.Reflection;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    
+    
+    [ComImport]
+    [DefaultMember("Item")]
+    [ClassInterface(ClassInterfaceType.None)]
+    [Guid("215A5610-7BBC-4D8A-B41F-33EF4BFBEF9F")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public class CampaignsParamsClass : ICampaignsParams, CampaignsParams, IEnumerable {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(-4)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        public virtual extern IEnumerator GetEnumerator();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern CampaignParams Item([In] [MarshalAs(UnmanagedType.Struct)] object vtIndex);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern CampaignParams Add();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(3)]
+        public virtual extern void ToXMLFile([In] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(4)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string ToXMLString();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(5)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetXMLSchema();
+    }
+}

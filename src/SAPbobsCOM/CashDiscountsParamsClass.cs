@@ -1,0 +1,45 @@
+namespace SAPbobsCOM {
+    using System;
+    using System.Collections;
+    using System.Reflection;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    
+    
+    [ComImport]
+    [DefaultMember("Item")]
+    [Guid("04A588AD-9FA8-4238-8044-D70C1988BFD2")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
+    public class CashDiscountsParamsClass : ICashDiscountsParams, CashDiscountsParams, IEnumerable {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+        [DispId(-4)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        public virtual extern IEnumerator GetEnumerator();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern CashDiscountParams Item([In] [MarshalAs(UnmanagedType.Struct)] object vtIndex);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern CashDiscountParams Add();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(3)]
+        public virtual extern void ToXMLFile([In] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(4)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string ToXMLString();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(5)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetXMLSchema();
+    }
+}

@@ -1,0 +1,34 @@
+namespace SAPbobsCOM {
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    
+    
+    [TypeLibType(((short)(4160)))]
+    [Guid("A3C28485-77EA-4396-9D1F-FAD7279A74A1")]
+    [ComImport()]
+    public interface IBlanketAgreementParams {
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1)]
+        void ToXMLFile([In()] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(3)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(4)]
+        void FromXMLFile([In()] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(5)]
+        void FromXMLString([In()] [MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+}

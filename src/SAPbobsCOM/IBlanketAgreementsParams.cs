@@ -1,0 +1,46 @@
+namespace SAPbobsCOM {
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    using System.Reflection;
+    
+    
+    [DefaultMember("Item")]
+    [TypeLibType(((short)(4160)))]
+    [Guid("C1751C9B-F39D-4401-87D9-2C0C6B2DD2D2")]
+    [ComImport()]
+    public interface IBlanketAgreementsParams : System.Collections.IEnumerable {
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(-4)]
+        [TypeLibFunc(((short)(1)))]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler" +
+            ", CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a" +
+            "")]
+        new System.Collections.IEnumerator GetEnumerator();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        BlanketAgreementParams Item([In()] [MarshalAs(UnmanagedType.Struct)] object vtIndex);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(2)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        BlanketAgreementParams Add();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(3)]
+        void ToXMLFile([In()] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(4)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string ToXMLString();
+        
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(5)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetXMLSchema();
+    }
+}

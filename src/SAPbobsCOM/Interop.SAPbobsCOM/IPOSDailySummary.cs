@@ -1,0 +1,21 @@
+namespace SAPbobsCOM
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [ClassInterface(ClassInterfaceType.None), Guid("7EDA753F-B5CD-4628-987E-426409DA18A6"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
+    public class POSDailySummaryClass : IPOSDailySummary, POSDailySummary
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
+        public virtual extern void ToXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
+        public virtual extern string ToXMLString();
+        [DispId(3), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern string GetXMLSchema();
+        [DispId(4), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void FromXMLFile([In, MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(5)]
+        public virtual extern void FromXMLString([In, MarshalAs(UnmanagedType.BStr)] string bstrXML);
+    }
+}

@@ -1,0 +1,57 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace SAPbobsCOM
+{
+	[ComImport]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	[Guid("6C8C7CFF-4610-4F89-9DD9-09050E5CD6CB")]
+	public interface IWTDValueRange
+	{
+		#region Methods
+
+		#region ToXMLFile
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1)]
+		void ToXMLFile([In][MarshalAs(UnmanagedType.BStr)]string bstrFileName);
+
+		#endregion
+
+		#region ToXMLString
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string ToXMLString();
+
+		#endregion
+		#region GetXMLSchema
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(3)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetXMLSchema();
+
+		#endregion
+
+		#region FromXMLFile
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(4)]
+		void FromXMLFile([In][MarshalAs(UnmanagedType.BStr)]string bstrFileName);
+
+		#endregion
+
+		#region FromXMLString
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(5)]
+		void FromXMLString([In][MarshalAs(UnmanagedType.BStr)]string bstrXML);
+
+		#endregion
+
+		#endregion
+	}
+}

@@ -1,0 +1,76 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace SAPbobsCOM
+{
+	#region IWeightMeasures
+
+	[ComImport]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	[Guid("505427E7-5F80-437F-A4DD-972DA3F1C9C9")]
+	public interface IWeightMeasures
+	{
+		#region Methods
+
+		#region SaveToFile
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1)]
+		void SaveToFile([In][MarshalAs(UnmanagedType.BStr)]string bstrFileName);
+
+		#endregion
+
+		#region SaveXML
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(2)]
+		void SaveXML([In][Out] [MarshalAs(UnmanagedType.BStr)] ref string pbstrFileName);
+
+		#endregion
+
+		#region GetAsXML
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(3)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		string GetAsXML();
+
+		#endregion
+
+		#region GetByKey
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(6)]
+		bool GetByKey([In]int lUnitCode);
+
+		#endregion
+
+		#region Add
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(7)]
+		int Add();
+
+		#endregion
+
+		#region Update
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(8)]
+		int Update();
+
+		#endregion
+
+		#region Remove
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(9)]
+		int Remove();
+
+		#endregion
+
+		#endregion
+	}
+	#endregion
+}

@@ -1,0 +1,36 @@
+namespace SAPbobsCOM
+{
+	using System;
+	using System.Runtime.CompilerServices;
+	using System.Runtime.InteropServices;
+	
+	[TypeLibType(((short)(2)))]
+	[Guid("5C3925BA-87A6-4C77-B1DE-ABB68B9814FA")]
+	[ClassInterface(((short)(0)))]
+	[ComImport()]
+	public class EmployeeIDTypeClass : IEmployeeIDType, EmployeeIDType
+	{
+		
+		[DispId(1)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void ToXMLFile([In()] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+		
+		[DispId(2)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern string ToXMLString();
+		
+		[DispId(3)]
+		[return: MarshalAs(UnmanagedType.BStr)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern string GetXMLSchema();
+		
+		[DispId(4)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void FromXMLFile([In()] [MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+		
+		[DispId(5)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+		public virtual extern void FromXMLString([In()] [MarshalAs(UnmanagedType.BStr)] string bstrXML);
+	}
+}
