@@ -204,6 +204,8 @@ namespace SAPbobsCOM {
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("SAPbobsCOM._ICompanyEvents\0\0")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
     public partial class CompanyClass : ICompany, Company, _ICompanyEvents_Event {
+        public virtual extern event _ICompanyEvents_ProgressIndicatorEventHandler ProgressIndicator;
+        
         /// <summary>
         /// Establishes the connection
         /// <para>return 0=success, nonzero=fail</para>

@@ -1,0 +1,10 @@
+namespace SAPbobsCOM;
+
+/// <summary>
+/// Enum BusinessPartnersServiceDataInterfaces
+/// </summary>
+public enum BusinessPartnersServiceDataInterfaces
+{
+    bpsdiOpenningBalanceAccount = 0,
+    bpsdiBPCodes = 1,
+}

@@ -1,0 +1,47 @@
+namespace SAPbobsCOM;
+
+using System;
+using System.Collections;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Reflection;
+
+/// <summary>
+/// Interface IDimensionsParams
+/// </summary>
+[Guid("8C66EF53-C778-466A-AC1C-6BEB8605425D")]
+[DefaultMember("Item")]
+[TypeLibType(4160)]
+[ComImport]
+public interface IDimensionsParams : IEnumerable
+{
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(-4)]
+    [TypeLibFunc((short)1)]
+    [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+    new IEnumerator GetEnumerator();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(0)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    DimensionParams Item([In][MarshalAs(UnmanagedType.Struct)] object vtIndex);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(2)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    DimensionParams Add();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(3)]
+    void ToXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(4)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string ToXMLString();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(5)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string GetXMLSchema();
+}

@@ -1,0 +1,47 @@
+namespace SAPbobsCOM;
+
+using System;
+using System.Collections;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Reflection;
+
+/// <summary>
+/// Interface IDunningTermsParams
+/// </summary>
+[Guid("FB73DAFB-EA3A-4D1B-9EFC-57F68BF26A2E")]
+[DefaultMember("Item")]
+[TypeLibType(4160)]
+[ComImport]
+public interface IDunningTermsParams : IEnumerable
+{
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+    [DispId(-4)]
+    [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+    new IEnumerator GetEnumerator();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(0)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    DunningTermParams Item([In][MarshalAs(UnmanagedType.Struct)] object vtIndex);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(2)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    DunningTermParams Add();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(3)]
+    void ToXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(4)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string ToXMLString();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(5)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string GetXMLSchema();
+}

@@ -1,0 +1,36 @@
+namespace SAPbobsCOM;
+
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Interface IEmployeeIDTypeParams
+/// </summary>
+[Guid("2C6522F2-47AE-4707-B34C-A4973216808E")]
+[TypeLibType(4160)]
+[ComImport]
+public interface IEmployeeIDTypeParams
+{
+    [DispId(1)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    void ToXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+    [DispId(2)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    string ToXMLString();
+
+    [DispId(3)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    string GetXMLSchema();
+
+    [DispId(4)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    void FromXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+    [DispId(5)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+    void FromXMLString([In][MarshalAs(UnmanagedType.BStr)] string bstrXML);
+}

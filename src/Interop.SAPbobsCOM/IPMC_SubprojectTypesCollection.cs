@@ -1,0 +1,47 @@
+namespace SAPbobsCOM;
+
+using System;
+using System.Collections;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Reflection;
+
+/// <summary>
+/// Interface IPMC_SubprojectTypesCollection
+/// </summary>
+[Guid("14E86685-8CA6-465C-B3CE-CA3103339166")]
+[DefaultMember("Item")]
+[TypeLibType(4160)]
+[ComImport]
+public interface IPMC_SubprojectTypesCollection : IEnumerable
+{
+    [DispId(-4)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+    [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    new IEnumerator GetEnumerator();
+
+    [DispId(0)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    PMC_SubprojectTypeData Item([In][MarshalAs(UnmanagedType.Struct)] object vtIndex);
+
+    [DispId(2)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    PMC_SubprojectTypeData Add();
+
+    [DispId(3)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void ToXMLFile([In][MarshalAs(UnmanagedType.BStr)] string bstrFileName);
+
+    [DispId(4)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    string ToXMLString();
+
+    [DispId(5)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    string GetXMLSchema();
+}

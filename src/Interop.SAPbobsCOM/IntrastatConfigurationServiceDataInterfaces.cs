@@ -1,0 +1,11 @@
+namespace SAPbobsCOM;
+
+/// <summary>
+/// Enum IntrastatConfigurationServiceDataInterfaces
+/// </summary>
+public enum IntrastatConfigurationServiceDataInterfaces
+{
+    icsIntrastatConfiguration = 0,
+    icsIntrastatConfigurationCollectionParams = 1,
+    icsIntrastatConfigurationParams = 2,
+}
