@@ -1,0 +1,48 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using DiApiStandIn;
+using SAPbobsCOM;
+
+// A DI API add-on: connects to the company given as the first argument and runs the query given as the second.
+DiApi.Register();
+Company company = new Company();
+company.SetSboLoginContext("CompanyDB=" + args[0] + ";UserName=manager;Password=manager");
+if (company.Connect() != 0)
+{
+    company.GetLastError(out int code, out string message);
+    Console.WriteLine("Connect failed: " + code + " " + message);
+    return 1;
+}
+
+var query = (RecordsetEx)company.GetBusinessObject(BoObjectTypes.BoRecordsetEx);
+query.DoQuery(args[1]);
+while (query.MoveNext())
+{
+    Console.WriteLine(string.Join("\t", Values(query)));
+}
+
+var recordset = (Recordset)company.GetBusinessObject(BoObjectTypes.BoRecordset);
+recordset.DoQuery(args[1]);
+Console.WriteLine(recordset.GetAsXML());
+
+company.Disconnect();
+return 0;
+
+// The current row's values: the recordset tells of no column past the last.
+static IEnumerable<object> Values(RecordsetEx row)
+{
+    for (int column = 0; ; column++)
+    {
+        object value;
+        try
+        {
+            value = row.GetColumnValue(column);
+        }
+        catch (COMException)
+        {
+            yield break;
+        }
+        yield return value;
+    }
+}
