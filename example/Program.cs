@@ -4,7 +4,8 @@ using System.Runtime.InteropServices;
 using DiApiStandIn;
 using SAPbobsCOM;
 
-// A DI API add-on: connects to the company given as the first argument and runs the query given as the second.
+// A DI API add-on: connects to the company given as the first argument and runs the query given as the second;
+// adds the business partners of the XML file given as the third.
 DiApi.Register();
 Company company = new Company();
 company.SetSboLoginContext("CompanyDB=" + args[0] + ";UserName=manager;Password=manager");
@@ -13,6 +14,28 @@ if (company.Connect() != 0)
     company.GetLastError(out int code, out string message);
     Console.WriteLine("Connect failed: " + code + " " + message);
     return 1;
+}
+
+if (args.Length > 2)
+{
+    string firstKey = null;
+    for (int i = 0; i < company.GetXMLelementCount(args[2]); i++)
+    {
+        var partner = (IBusinessPartners)company.GetBusinessObjectFromXML(args[2], i);
+        if (partner.Add() != 0)
+        {
+            Console.WriteLine("Add failed: " + company.GetLastErrorCode() + " " + company.GetLastErrorDescription());
+            return 1;
+        }
+        firstKey ??= company.GetNewObjectKey();
+        Console.WriteLine("Added " + company.GetNewObjectKey());
+    }
+
+    var first = (IBusinessPartners)company.GetBusinessObject(BoObjectTypes.oBusinessPartners);
+    first.GetByKey(firstKey);
+    Console.WriteLine(first.GetAsXML());
+    var bridge = (SBObob)company.GetBusinessObject(BoObjectTypes.BoBridge);
+    Console.WriteLine(bridge.GetBPList(BoCardTypes.cCustomer).GetAsXML());
 }
 
 var query = (RecordsetEx)company.GetBusinessObject(BoObjectTypes.BoRecordsetEx);

@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Xml.Linq;
 using Mono.Data.Sqlite;
 using SAPbobsCOM;
 
@@ -155,26 +156,43 @@ public sealed class CompanyStandIn : Company
     {
         BoObjectTypes.BoRecordset => new RecordsetStandIn(this),
         BoObjectTypes.BoRecordsetEx => new RecordsetExStandIn(this),
+        BoObjectTypes.oBusinessPartners => new BusinessPartnersStandIn(this),
+        BoObjectTypes.BoBridge => new SBObobStandIn(this),
         _ => throw DiApi.NotServed("The business object " + Object),
     };
 
-    public object GetBusinessObjectFromXML(string FileName, int Index) => throw DiApi.NotServed("GetBusinessObjectFromXML");
+    private static XElement BusinessObject(string fileName, int index) =>
+        XDocument.Load(fileName).Root.Elements("BO").ElementAt(index);
 
-    public BoObjectTypes GetXMLobjectType(string FileName, int Index) => throw DiApi.NotServed("GetXMLobjectType");
+    private static BoObjectTypes ObjectType(XElement businessObject) =>
+        (BoObjectTypes)Enum.Parse(typeof(BoObjectTypes), (string)businessObject.Element("AdmInfo").Element("Object"));
 
-    public int GetXMLelementCount(string FileName) => throw DiApi.NotServed("GetXMLelementCount");
+    public object GetBusinessObjectFromXML(string FileName, int Index)
+    {
+        var businessObject = BusinessObject(FileName, Index);
+        var type = ObjectType(businessObject);
+        return type == BoObjectTypes.oBusinessPartners
+            ? new BusinessPartnersStandIn(this).From(businessObject)
+            : throw DiApi.NotServed("The business object " + type);
+    }
 
-    public string GetBusinessObjectXmlSchema(BoObjectTypes Object) => throw DiApi.NotServed("GetBusinessObjectXmlSchema");
+    public BoObjectTypes GetXMLobjectType(string FileName, int Index) => ObjectType(BusinessObject(FileName, Index));
 
-    public void GetNewObjectCode(out string ObjectCode) => throw DiApi.NotServed("GetNewObjectCode");
+    public int GetXMLelementCount(string FileName) => XDocument.Load(FileName).Root.Elements("BO").Count();
 
-    public string GetNewObjectKey() => throw DiApi.NotServed("GetNewObjectKey");
+    public string GetBusinessObjectXmlSchema(BoObjectTypes Object) => Object == BoObjectTypes.oBusinessPartners
+        ? Xml.SchemaOf(new BusinessPartnersStandIn(this).ToXml())
+        : throw DiApi.NotServed("The schema of " + Object);
 
-    public string GetNewObjectType() => throw DiApi.NotServed("GetNewObjectType");
+    public void GetNewObjectCode(out string ObjectCode) => ObjectCode = NewObjectKey;
 
-    public void StartTransaction() => throw DiApi.NotServed("StartTransaction");
+    public string GetNewObjectKey() => NewObjectKey;
 
-    public void EndTransaction(BoWfTransOpt endType) => throw DiApi.NotServed("EndTransaction");
+    public string GetNewObjectType() => NewObjectType;
+
+    public void StartTransaction() => Rows.Query(Database, "BEGIN");
+
+    public void EndTransaction(BoWfTransOpt endType) => Rows.Query(Database, endType == BoWfTransOpt.wf_Commit ? "COMMIT" : "ROLLBACK");
 
     public CompanyService GetCompanyService() => throw DiApi.NotServed("GetCompanyService");
 }

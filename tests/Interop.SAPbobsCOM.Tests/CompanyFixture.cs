@@ -2,6 +2,7 @@ namespace SAPbobsCOM.Tests;
 
 using System;
 using System.IO;
+using System.Linq;
 using DiApiStandIn;
 using SAPbobsCOM;
 
@@ -25,6 +26,34 @@ public sealed class CompanyFixture : IDisposable
     }
 
     public Company Company { get; }
+
+    /// <summary>
+    /// Writes a business object file of business partners, each a card code, name and type.
+    /// </summary>
+    public string BusinessPartnersFile(params string[][] partners)
+    {
+        var path = Path.Combine(directory, Path.GetRandomFileName() + ".xml");
+        File.WriteAllText(path, "<BOM>" + string.Concat(partners.Select(partner =>
+            "<BO><AdmInfo><Object>2</Object></AdmInfo><BusinessPartners><row><CardCode>" + partner[0] + "</CardCode><CardName>" +
+            partner[1] + "</CardName><CardType>" + partner[2] + "</CardType></row></BusinessPartners></BO>")) + "</BOM>");
+        return path;
+    }
+
+    /// <summary>
+    /// Adds the business partners through a business object file.
+    /// </summary>
+    public void AddBusinessPartners(params string[][] partners)
+    {
+        var file = BusinessPartnersFile(partners);
+        for (int i = 0; i < Company.GetXMLelementCount(file); i++)
+        {
+            var partner = (IBusinessPartners)Company.GetBusinessObjectFromXML(file, i);
+            if (partner.Add() != 0)
+            {
+                throw new InvalidOperationException(Company.GetLastErrorDescription());
+            }
+        }
+    }
 
     public void Dispose()
     {
