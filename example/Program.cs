@@ -1,11 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
+using System.Xml.Linq;
 using DiApiStandIn;
 using SAPbobsCOM;
 
 // A DI API add-on: connects to the company given as the first argument and runs the query given as the second;
-// adds the business partners of the XML file given as the third.
+// adds the business partners of the XML file given as the third, and the bar code given as the fifth to the item given as the fourth.
 DiApi.Register();
 Company company = new Company();
 company.SetSboLoginContext("CompanyDB=" + args[0] + ";UserName=manager;Password=manager");
@@ -16,7 +17,7 @@ if (company.Connect() != 0)
     return 1;
 }
 
-if (args.Length > 2)
+if (args.Length > 2 && args[2].Length > 0)
 {
     string firstKey = null;
     for (int i = 0; i < company.GetXMLelementCount(args[2]); i++)
@@ -36,6 +37,19 @@ if (args.Length > 2)
     Console.WriteLine(first.GetAsXML());
     var bridge = (SBObob)company.GetBusinessObject(BoObjectTypes.BoBridge);
     Console.WriteLine(bridge.GetBPList(BoCardTypes.cCustomer).GetAsXML());
+}
+
+if (args.Length > 4)
+{
+    var service = (BarCodesService)company.GetCompanyService().GetBusinessService(ServiceTypes.BarCodesService);
+    var barCode = (BarCode)service.GetDataInterface(BarCodesServiceDataInterfaces.bsBarCode);
+    barCode.FromXMLString(new XElement("BarCode", new XElement("ItemNo", args[3]), new XElement("UoMEntry", -1), new XElement("Barcode", args[4])).ToString());
+    service.Add(barCode);
+    foreach (BarCodeParams barCodeParams in service.GetList())
+    {
+        var fields = XElement.Parse(service.Get(barCodeParams).ToXMLString());
+        Console.WriteLine(fields.Element("AbsEntry").Value + "\t" + fields.Element("ItemNo").Value + "\t" + fields.Element("Barcode").Value);
+    }
 }
 
 var query = (RecordsetEx)company.GetBusinessObject(BoObjectTypes.BoRecordsetEx);

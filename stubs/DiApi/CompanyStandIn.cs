@@ -194,5 +194,5 @@ public sealed class CompanyStandIn : Company
 
     public void EndTransaction(BoWfTransOpt endType) => Rows.Query(Database, endType == BoWfTransOpt.wf_Commit ? "COMMIT" : "ROLLBACK");
 
-    public CompanyService GetCompanyService() => throw DiApi.NotServed("GetCompanyService");
+    public CompanyService GetCompanyService() => new CompanyServiceStandIn(this);
 }

@@ -32,7 +32,7 @@ internal sealed class Rows
             using var command = new SqliteCommand(sql, database);
             for (int i = 0; i < parameters.Length; i++)
             {
-                command.Parameters.AddWithValue("@p" + i, parameters[i]);
+                command.Parameters.AddWithValue("@p" + i, parameters[i] ?? DBNull.Value);
             }
             using var reader = command.ExecuteReader();
             for (int i = 0; i < reader.FieldCount; i++)
