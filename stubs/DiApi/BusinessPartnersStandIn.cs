@@ -49,16 +49,16 @@ public sealed class BusinessPartnersStandIn : IBusinessPartners
     {
         if (cardCode.Length == 0)
         {
-            return company.Fail(-10, "The business partner has no card code.");
+            return company.SetLastError(-10, "The business partner has no card code.");
         }
         if (Exists(cardCode))
         {
-            return company.Fail(-2035, "The card code " + cardCode + " is already in use.");
+            return company.SetLastError(-2035, "The card code " + cardCode + " is already in use.");
         }
         Rows.Query(company.Database, "INSERT INTO OCRD (CardCode, CardName, CardType) VALUES (@p0, @p1, @p2)", cardCode, cardName, cardType);
         company.NewObjectKey = cardCode;
         company.NewObjectType = ((int)BoObjectTypes.oBusinessPartners).ToString();
-        return company.Fail(0, "");
+        return company.SetLastError(0, "");
     }
 
     private bool Exists(string code) =>
@@ -83,15 +83,15 @@ public sealed class BusinessPartnersStandIn : IBusinessPartners
     {
         if (loadedKey == null)
         {
-            return company.Fail(-10, "No business partner is loaded: call GetByKey first.");
+            return company.SetLastError(-10, "No business partner is loaded: call GetByKey first.");
         }
         if (cardCode != loadedKey && Exists(cardCode))
         {
-            return company.Fail(-2035, "The card code " + cardCode + " is already in use.");
+            return company.SetLastError(-2035, "The card code " + cardCode + " is already in use.");
         }
         Rows.Query(company.Database, "UPDATE OCRD SET CardCode = @p0, CardName = @p1, CardType = @p2 WHERE CardCode = @p3", cardCode, cardName, cardType, loadedKey);
         loadedKey = cardCode;
-        return company.Fail(0, "");
+        return company.SetLastError(0, "");
     }
 
     public int UpdateFromXML(string FileName)
@@ -104,11 +104,11 @@ public sealed class BusinessPartnersStandIn : IBusinessPartners
     {
         if (loadedKey == null)
         {
-            return company.Fail(-10, "No business partner is loaded: call GetByKey first.");
+            return company.SetLastError(-10, "No business partner is loaded: call GetByKey first.");
         }
         Rows.Query(company.Database, "DELETE FROM OCRD WHERE CardCode = @p0", loadedKey);
         loadedKey = null;
-        return company.Fail(0, "");
+        return company.SetLastError(0, "");
     }
 
     public string GetAsXML() => ToXml().ToString();

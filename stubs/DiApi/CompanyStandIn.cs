@@ -41,7 +41,7 @@ public sealed class CompanyStandIn : Company
         remove { }
     }
 
-    internal int Fail(int code, string message)
+    internal int SetLastError(int code, string message)
     {
         lastErrorCode = code;
         lastErrorMessage = message;
@@ -60,13 +60,14 @@ public sealed class CompanyStandIn : Company
     {
         if (context == null)
         {
-            return Fail(-1, "No login context is set: call SetSboLoginContext first.");
+            return SetLastError(-1, "No login context is set: call SetSboLoginContext first.");
         }
         var missing = ContextParts.FirstOrDefault(part => !context.ContainsKey(part));
         if (missing != null)
         {
-            return Fail(-2, "The login context has no " + missing + ".");
+            return SetLastError(-2, "The login context has no " + missing + ".");
         }
+        Disconnect();
         try
         {
             Database = new SqliteConnection("Data Source=" + context["CompanyDB"]);
@@ -77,9 +78,9 @@ public sealed class CompanyStandIn : Company
         catch (SqliteException e)
         {
             Disconnect();
-            return Fail(-3, e.Message);
+            return SetLastError(-3, e.Message);
         }
-        return Fail(0, "");
+        return SetLastError(0, "");
     }
 
     public void Disconnect()
@@ -115,7 +116,7 @@ public sealed class CompanyStandIn : Company
     {
         if (Database == null)
         {
-            return Fail(-4, "The company is not connected.");
+            return SetLastError(-4, "The company is not connected.");
         }
         context["Password"] = NewPassword;
         return 0;
