@@ -53,13 +53,17 @@ public sealed class BusinessPartnersStandIn : IBusinessPartners
         }
         if (Exists(cardCode))
         {
-            return company.SetLastError(-2035, "The card code " + cardCode + " is already in use.");
+            return InUse();
         }
         Rows.Query(company.Database, "INSERT INTO OCRD (CardCode, CardName, CardType) VALUES (@p0, @p1, @p2)", cardCode, cardName, cardType);
         company.NewObjectKey = cardCode;
         company.NewObjectType = ((int)BoObjectTypes.oBusinessPartners).ToString();
         return company.SetLastError(0, "");
     }
+
+    private int InUse() => company.SetLastError(-2035, "The card code " + cardCode + " is already in use.");
+
+    private int NotLoaded() => company.SetLastError(-10, "No business partner is loaded: call GetByKey first.");
 
     private bool Exists(string code) =>
         Rows.Query(company.Database, "SELECT 1 FROM OCRD WHERE CardCode = @p0", code).Values.Count > 0;
@@ -83,11 +87,11 @@ public sealed class BusinessPartnersStandIn : IBusinessPartners
     {
         if (loadedKey == null)
         {
-            return company.SetLastError(-10, "No business partner is loaded: call GetByKey first.");
+            return NotLoaded();
         }
         if (cardCode != loadedKey && Exists(cardCode))
         {
-            return company.SetLastError(-2035, "The card code " + cardCode + " is already in use.");
+            return InUse();
         }
         Rows.Query(company.Database, "UPDATE OCRD SET CardCode = @p0, CardName = @p1, CardType = @p2 WHERE CardCode = @p3", cardCode, cardName, cardType, loadedKey);
         loadedKey = cardCode;
@@ -104,7 +108,7 @@ public sealed class BusinessPartnersStandIn : IBusinessPartners
     {
         if (loadedKey == null)
         {
-            return company.SetLastError(-10, "No business partner is loaded: call GetByKey first.");
+            return NotLoaded();
         }
         Rows.Query(company.Database, "DELETE FROM OCRD WHERE CardCode = @p0", loadedKey);
         loadedKey = null;

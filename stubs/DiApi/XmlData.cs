@@ -20,8 +20,6 @@ public abstract class XmlData
 
     internal XElement Element { get; }
 
-    internal string Field(string name) => (string)Element.Element(name);
-
     public void ToXMLFile(string bstrFileName) => File.WriteAllText(bstrFileName, ToXMLString());
 
     public string ToXMLString() => Element.ToString();
